@@ -12,7 +12,7 @@ namespace Dominio.Infra
         /// Pass-through to ImpressaoDocUtil.Impressao with the same arguments. It returns the
         /// Content string the document service sends back.
         /// </summary>
-        public static string Gerar(AutenticacaoExternaAgencia autenticacaoExternaAgencia, string urlApiImpressaoDocsWeb, string urlApiUseall, string connectionString, EnumTipoDocImpressaoDoc tipo, long codigoUc, int id)
+        public static string Gerar(RetAutenticacaoExternaAgenciaDTO autenticacaoExternaAgencia, string urlApiImpressaoDocsWeb, string urlApiUseall, string connectionString, EnumTipoDocImpressaoDoc tipo, long codigoUc, int id)
         {
             return ImpressaoDocUtil.Impressao(autenticacaoExternaAgencia, urlApiImpressaoDocsWeb, urlApiUseall, connectionString, tipo, codigoUc, id);
         }

@@ -15,7 +15,7 @@ namespace Dominio.Infra
         /// Fetches a fresh token on every call, then posts the document request. Both HTTP calls
         /// block and throw on a non-success status.
         /// </summary>
-        public static string Impressao(AutenticacaoExternaAgencia autenticacaoExternaAgencia, string urlApiImpressaoDocsWeb, string urlApiUseall, string connectionString, EnumTipoDocImpressaoDoc tipo, long codigoUc, int id)
+        public static string Impressao(RetAutenticacaoExternaAgenciaDTO autenticacaoExternaAgencia, string urlApiImpressaoDocsWeb, string urlApiUseall, string connectionString, EnumTipoDocImpressaoDoc tipo, long codigoUc, int id)
         {
             // This setting is process-wide, so it also affects every later connection in the
             // process.

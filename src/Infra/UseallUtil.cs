@@ -14,7 +14,7 @@ namespace Dominio.Infra
         /// Requests a client-credentials token on every call, with nothing cached. The caller
         /// receives only access_token.
         /// </summary>
-        public static string RecuperarTokenUseall(AutenticacaoExternaAgencia autenticacaoExternaAgencia, string urlApiUseall, string connectionString)
+        public static string RecuperarTokenUseall(RetAutenticacaoExternaAgenciaDTO autenticacaoExternaAgencia, string urlApiUseall, string connectionString)
         {
             HttpClientHandler handler = new HttpClientHandler()
             {

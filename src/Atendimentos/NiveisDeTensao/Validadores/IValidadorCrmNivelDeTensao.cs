@@ -1,0 +1,6 @@
+namespace Dominio.Atendimentos.NiveisDeTensao.Validadores
+{
+    public interface IValidadorCrmNivelDeTensao
+    {
+    }
+}
