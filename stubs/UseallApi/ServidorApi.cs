@@ -63,16 +63,16 @@ namespace UseallApi
                 {
                     return;
                 }
-                var (status, tipo, corpo) = Responder(contexto.Request);
+                var (status, corpo) = Responder(contexto.Request);
                 byte[] bytes = Encoding.UTF8.GetBytes(corpo);
                 contexto.Response.StatusCode = status;
-                contexto.Response.ContentType = tipo + "; charset=utf-8";
+                contexto.Response.ContentType = (status == 200 ? "application/json" : "text/plain") + "; charset=utf-8";
                 contexto.Response.OutputStream.Write(bytes);
                 contexto.Response.Close();
             }
         }
 
-        private (int, string, string) Responder(HttpListenerRequest requisicao)
+        private (int, string) Responder(HttpListenerRequest requisicao)
         {
             // The token address arrives as "//api/token", so repeated slashes count as one.
             string caminho = Regex.Replace(requisicao.RawUrl.Split('?')[0], "/{2,}", "/");
@@ -81,29 +81,29 @@ namespace UseallApi
             if (requisicao.HttpMethod == "POST" && caminho == "/api/token")
             {
                 if (form["grant_type"] != "client_credentials")
-                    return (401, "text/plain", "grant_type deve ser client_credentials");
+                    return (401, "grant_type deve ser client_credentials");
                 if (form["client_id"] != clientId || form["client_secret"] != clientSecret)
-                    return (401, "text/plain", "client_id ou client_secret inválido");
+                    return (401, "client_id ou client_secret inválido");
 
                 string token = Convert.ToHexString(RandomNumberGenerator.GetBytes(16));
                 tokens[token] = true;
-                return (200, "application/json", JsonSerializer.Serialize(new { access_token = token, token_type = "bearer" }));
+                return (200, JsonSerializer.Serialize(new { access_token = token, token_type = "bearer" }));
             }
 
             if (requisicao.HttpMethod == "POST" && caminho == "/api/EmissaoDocumentos")
             {
                 string autorizacao = requisicao.Headers["Authorization"] ?? "";
                 if (!autorizacao.StartsWith("Bearer ") || !tokens.ContainsKey(autorizacao.Substring(7)))
-                    return (401, "text/plain", "token ausente ou inválido");
+                    return (401, "token ausente ou inválido");
 
                 string faltando = new[] { "CodigoUc", "Origem", "Chave" }.FirstOrDefault(c => string.IsNullOrWhiteSpace(form[c]));
                 if (faltando != null)
-                    return (400, "text/plain", faltando + " não informado");
+                    return (400, faltando + " não informado");
 
-                return (200, "application/json", JsonSerializer.Serialize(new { Content = endereco + $"docs/{form["Origem"]}/{form["CodigoUc"]}/{form["Chave"]}.pdf" }));
+                return (200, JsonSerializer.Serialize(new { Content = endereco + $"docs/{form["Origem"]}/{form["CodigoUc"]}/{form["Chave"]}.pdf" }));
             }
 
-            return (404, "text/plain", "caminho não servido: " + caminho);
+            return (404, "caminho não servido: " + caminho);
         }
     }
 }
