@@ -19,7 +19,7 @@ namespace Dominio.Infra
         {
             // This setting is process-wide, so it also affects every later connection in the
             // process.
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
 
             string token = UseallUtil.RecuperarTokenUseall(autenticacaoExternaAgencia, urlApiUseall, connectionString);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Net;
 using System.Net.Http;
 using Dominio.ModuloGeral;
@@ -26,13 +27,15 @@ namespace Dominio.Infra
             {
                 // ClientId and ClientSecret pass through CriptografiaSB2.Descriptografar with the
                 // same fixed argument before sending. The connection string travels as form field
-                // "SC".
+                // "SC", without its password.
+                var stringConexao = new DbConnectionStringBuilder { ConnectionString = connectionString };
+                stringConexao.Remove("Password");
                 var parameters = new List<KeyValuePair<string, string>>
                 {
                     new KeyValuePair<string, string>("grant_type", "client_credentials"),
                     new KeyValuePair<string, string>("client_id", CriptografiaSB2.Descriptografar(autenticacaoExternaAgencia.ClientId, 21)),
                     new KeyValuePair<string, string>("client_secret", CriptografiaSB2.Descriptografar(autenticacaoExternaAgencia.ClientSecret, 21)),
-                    new KeyValuePair<string, string>("SC", connectionString),
+                    new KeyValuePair<string, string>("SC", stringConexao.ConnectionString),
 
                 };
 

@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Web;
 using Dominio.Infra;
 using Dominio.ModuloGeral;
 using UseallApi;
@@ -19,11 +22,17 @@ namespace Dominio.Tests
 
         public ServicosHttpTests()
         {
+            endereco = EnderecoLivre();
+            servidor = new ServidorApi(endereco, "agencia", "segredo");
+        }
+
+        private static string EnderecoLivre()
+        {
             var porta = new TcpListener(IPAddress.Loopback, 0);
             porta.Start();
-            endereco = $"http://127.0.0.1:{((IPEndPoint)porta.LocalEndpoint).Port}/";
+            string livre = $"http://127.0.0.1:{((IPEndPoint)porta.LocalEndpoint).Port}/";
             porta.Stop();
-            servidor = new ServidorApi(endereco, "agencia", "segredo");
+            return livre;
         }
 
         public void Dispose()
@@ -47,10 +56,33 @@ namespace Dominio.Tests
         }
 
         [Fact]
+        public void RecuperarTokenUseall_NaoEnviaASenhaDoBanco()
+        {
+            // A listener of the test's own, to read the form that the token request posts.
+            string outro = EnderecoLivre();
+            using var ouvinte = new HttpListener();
+            ouvinte.Prefixes.Add(outro);
+            ouvinte.Start();
+            var formulario = ouvinte.GetContextAsync().ContinueWith(t =>
+            {
+                string corpo = new StreamReader(t.Result.Request.InputStream).ReadToEnd();
+                t.Result.Response.OutputStream.Write(Encoding.UTF8.GetBytes("{\"access_token\":\"t\"}"));
+                t.Result.Response.Close();
+                return HttpUtility.ParseQueryString(corpo);
+            });
+
+            Assert.Equal("t", UseallUtil.RecuperarTokenUseall(autenticacao, outro, "Data Source=e2;User Id=atendimento;Password=senha"));
+            Assert.Equal("Data Source=e2;User Id=atendimento", formulario.Result["SC"], ignoreCase: true);
+        }
+
+        [Fact]
         public void Gerar_DevolveOLinkDoDocumento()
         {
             string link = GeradorPDFUtil.Gerar(autenticacao, endereco, endereco, "Data Source=e2", EnumTipoDocImpressaoDoc.SegundaVia, 12345, 77);
             Assert.Equal(endereco + "docs/2/12345/77.pdf", link);
+#pragma warning disable SYSLIB0014, SYSLIB0039
+            Assert.Equal(0, (int)(ServicePointManager.SecurityProtocol & (SecurityProtocolType.Tls | SecurityProtocolType.Tls11)));
+#pragma warning restore SYSLIB0014, SYSLIB0039
         }
 
         [Fact]
