@@ -4,8 +4,7 @@ using Useall.NetCore.Domain.Base.Helpers.Consultas.View;
 namespace Dominio.AppConsumidor.HistoricosDeSolicitacoes
 {
     /// <summary>
-    /// Service-request history row. Its namespace ends in HistoricosDeSolicitacoes even though the
-    /// file sits under HistoricosDeServicos.
+    /// Service-request history row.
     /// </summary>
     public class HistoricoSolicitacoes : Identificador
     {
